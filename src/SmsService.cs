@@ -1,3 +1,4 @@
+using 售后系统.WebReferences;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;

@@ -314,10 +314,10 @@ namespace 售后系统
                 {
                     for (int i = 2; i > 1; ++i)
                     {
-                        Excel.Range a1 = ((Excel.Range)xSt.Range["A" + i, Type.Missing]);
+                        Excel.Range a1 = ((Excel.Range)xSt["A" + i, Type.Missing]);
                         try
                         {
-                            long l = Convert.ToInt64(a1.Value);
+                            long l = Convert.ToInt64(a1.get_Value(Type.Missing));
                             if (l == 0) break;
                             string t = l.ToString();
                             string strSql = "insert into MessageList( userid, Name, Telephone, GroupID) values('" + Variable.userid + "','','" + t + "','" + treeView1.SelectedNode.Tag.ToString() + "')";

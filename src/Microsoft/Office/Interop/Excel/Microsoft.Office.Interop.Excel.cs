@@ -139,4 +139,26 @@ namespace Microsoft.Office.Interop.Excel
         [IndexerName("Range")]
         Range this[[In][MarshalAs(UnmanagedType.Struct)] object Cell1, [In][Optional][MarshalAs(UnmanagedType.Struct)] object Cell2] { [return: MarshalAs(UnmanagedType.Interface)][DispId(197)] get; }
     }
+
+    [ComImport]
+    [Guid("000208D5-0000-0000-C000-000000000046")]
+    [CoClass(typeof(ApplicationClass))]
+    [TypeIdentifier]
+    public interface Application : _Application
+    {
+    }
+
+    [ComImport]
+    [Guid("000208DA-0000-0000-C000-000000000046")]
+    [TypeIdentifier]
+    public interface Workbook : _Workbook
+    {
+    }
+
+    [ComImport]
+    [Guid("000208D8-0000-0000-C000-000000000046")]
+    [TypeIdentifier]
+    public interface Worksheet : _Worksheet
+    {
+    }
 }
