@@ -13,11 +13,6 @@ namespace 售后系统
     {
         private ConnectionStringSettings setting = ConfigurationManager.ConnectionStrings["SqlServer"];
 
-        private DbProviderFactory Factory
-        {
-            get { return DbProviderFactories.GetFactory(setting.ProviderName); }
-        }
-
         private DbCommand Command(DbConnection conn, string sql, IDictionary<string, object> parameters)
         {
             conn.ConnectionString = setting.ConnectionString;
@@ -39,9 +34,10 @@ namespace 售后系统
 
         public DataSet Select(string sql, IDictionary<string, object> parameters)
         {
-            using (DbConnection conn = Factory.CreateConnection())
+            DbProviderFactory factory = DbProviderFactories.GetFactory(setting.ProviderName);
+            using (DbConnection conn = factory.CreateConnection())
             {
-                DbDataAdapter adapter = Factory.CreateDataAdapter();
+                DbDataAdapter adapter = factory.CreateDataAdapter();
                 adapter.SelectCommand = Command(conn, sql, parameters);
                 DataSet ds = new DataSet();
                 adapter.Fill(ds);
@@ -54,7 +50,7 @@ namespace 售后系统
         /// </summary>
         public int Insert(string sql, IDictionary<string, object> parameters)
         {
-            using (DbConnection conn = Factory.CreateConnection())
+            using (DbConnection conn = DbProviderFactories.GetFactory(setting.ProviderName).CreateConnection())
             {
                 return Command(conn, sql, parameters).ExecuteNonQuery();
             }
