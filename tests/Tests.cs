@@ -51,6 +51,20 @@ namespace 售后系统
             return text;
         }
 
+        // Answers the next file dialog with the file, or cancels it when the file is null.
+        static void Answer(string file)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                Form dialog = Application.OpenForms[Application.OpenForms.Count - 1];
+                if (file != null) dialog.ActiveControl.Text = file;
+                ((Button)(file == null ? dialog.CancelButton : dialog.AcceptButton)).PerformClick();
+            };
+            timer.Start();
+        }
+
         [Fact]
         public void ContactBookTreeFollowsPower()
         {
@@ -141,6 +155,30 @@ namespace 售后系统
                 Assert.Equal("13800000002", sheet.GetRow(2).GetCell(0).ToString());
                 Assert.Equal(2, sheet.LastRowNum);
             }
+        }
+
+        [Fact]
+        public void FilesCarryLiveContactsAndCancelImportsNothing()
+        {
+            Reset(Seed);
+            Message form = new Message();
+            TreeView tree = Open(form, "1", 2);
+            string txt = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt"), xls = Path.ChangeExtension(txt, ".xls");
+            tree.SelectedNode = tree.Nodes[0].Nodes[0];
+            Answer(txt);
+            Call(form, "txt导出ToolStripMenuItem_Click", form, EventArgs.Empty);
+            Assert.Equal(new[] { "13800000001" }, File.ReadAllLines(txt));
+            Answer(xls);
+            Call(form, "excel导出ToolStripMenuItem_Click", form, EventArgs.Empty);
+
+            foreach (string[] import in new[] { new[] { txt, "txt导入ToolStripMenuItem_Click" }, new[] { xls, "excel导入ToolStripMenuItem_Click" } })
+                foreach (string answer in new[] { import[0], null })
+                {
+                    tree.SelectedNode = tree.Nodes[0].Nodes[1];
+                    Answer(answer);
+                    Call(form, import[1], form, EventArgs.Empty);
+                }
+            Assert.Equal("13800000002;13800000001;13800000001;", string.Concat(Rows("select Telephone from MessageList where GroupID=2 order by id").Cast<DataRow>().Select(row => row[0] + ";")));
         }
     }
 }

@@ -145,7 +145,7 @@ namespace 售后系统
                     {
                         string strCmd1 = "insert into [group](userid, GroupName) values ('" + Variable.userid + "','" + label + "')";
                         obj.Insert(strCmd1, null);
-                        messagelist();//刷新树
+                        Message_Load(sender, e);//刷新树
                     }
                     else//重命名分组
                     {
@@ -187,7 +187,7 @@ namespace 售后系统
             MessageAdd add = new MessageAdd("G" + treeView1.SelectedNode.Tag.ToString());
             if (add.ShowDialog(this) == DialogResult.OK)
             {
-                messagelist();
+                Message_Load(sender, e);
             }
         }
         //修改分组人员
@@ -196,7 +196,7 @@ namespace 售后系统
             MessageAdd add = new MessageAdd("M" + treeView1.SelectedNode.Tag.ToString());
             if (add.ShowDialog(this) == DialogResult.OK)
             {
-                messagelist();
+                Message_Load(sender, e);
             }
         }
         //删除分组人员
@@ -219,7 +219,7 @@ namespace 售后系统
             try
             {
                 this.openFileDialog1.Filter = "文本文件(.txt)|*.txt";
-                this.openFileDialog1.ShowDialog();
+                if (this.openFileDialog1.ShowDialog() != DialogResult.OK) return;
                 System.IO.FileInfo myInfo = new System.IO.FileInfo(openFileDialog1.FileName);
                 string path = openFileDialog1.FileName.Substring(0, openFileDialog1.FileName.Length - myInfo.Name.Length) + openFileDialog1.SafeFileName; //获取文件的完整路径(包含文件名或者文件夹名)
                 //创建一个读取该文本文件的对象
@@ -239,9 +239,9 @@ namespace 售后系统
                     string strSql = "insert into MessageList( userid, Name, Telephone, GroupID) values('" + Variable.userid + "','','" + t + "','" + treeView1.SelectedNode.Tag.ToString() + "')";
                     obj.Insert(strSql, null);
                 }
-                messagelist();
+                Message_Load(sender, e);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "提示"); }
         }
 
         private void txt导出ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -257,7 +257,7 @@ namespace 售后系统
                     StreamWriter streamWriter = new StreamWriter(saveFileDialog.FileName,false);
                     try
                     {
-                        string strSql = "select telephone from MessageList where groupid='" + treeView1.SelectedNode.Tag.ToString() + "'";
+                        string strSql = "select telephone from MessageList where groupid='" + treeView1.SelectedNode.Tag.ToString() + "' and deleteif=0";
                         DataSet ds= obj.Select(strSql, null);
                         foreach (DataRow dr1 in ds.Tables[0].Rows)
                         {
@@ -274,7 +274,7 @@ namespace 售后系统
                     }
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "提示"); }
         }
 
         private void excel导出ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -287,14 +287,14 @@ namespace 售后系统
                 if (saveFileDialog.ShowDialog() == DialogResult.OK &&
                     saveFileDialog.FileName.Length > 0)
                 {
-                    string strSql = "select telephone from MessageList where groupid='" + treeView1.SelectedNode.Tag.ToString() + "'";
+                    string strSql = "select telephone from MessageList where groupid='" + treeView1.SelectedNode.Tag.ToString() + "' and deleteif=0";
                     DataSet ds = obj.Select(strSql, null);
                     DataTable dt = ds.Tables[0];
                     Export_Eecel excelHelper = new Export_Eecel();
                     excelHelper.DataTabletoExcel(ds.Tables[0], saveFileDialog.FileName);
                 }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "提示"); }
         }
 
         private void excel导入ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -302,7 +302,7 @@ namespace 售后系统
             try
             {
                 this.openFileDialog1.Filter = "EXCEL文件(.xls)|*.xls";
-                this.openFileDialog1.ShowDialog();
+                if (this.openFileDialog1.ShowDialog() != DialogResult.OK) return;
                 System.IO.FileInfo myInfo = new System.IO.FileInfo(openFileDialog1.FileName);
                 string path = openFileDialog1.FileName.Substring(0, openFileDialog1.FileName.Length - myInfo.Name.Length) + openFileDialog1.SafeFileName; //获取文件的完整路径(包含文件名或者文件夹名)
                 Microsoft.Office.Interop.Excel.Application ApplicationClass = new Microsoft.Office.Interop.Excel.Application();
@@ -326,9 +326,10 @@ namespace 售后系统
                         catch { break; }
                     }
                 }
-                messagelist();
+                ApplicationClass.Quit();
+                Message_Load(sender, e);
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "提示"); }
         }
 
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
