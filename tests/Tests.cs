@@ -147,7 +147,7 @@ namespace 售后系统
             table.Rows.Add("13800000001");
             table.Rows.Add("13800000002");
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xls");
-            new Export_Eecel().DataTabletoExcel(table, file);
+            new Export_Excel().DataTabletoExcel(table, file);
             using (FileStream stream = File.OpenRead(file))
             {
                 NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(stream).GetSheetAt(0);

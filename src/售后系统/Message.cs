@@ -290,7 +290,7 @@ namespace 售后系统
                     string strSql = "select telephone from MessageList where groupid='" + treeView1.SelectedNode.Tag.ToString() + "' and deleteif=0";
                     DataSet ds = obj.Select(strSql, null);
                     DataTable dt = ds.Tables[0];
-                    Export_Eecel excelHelper = new Export_Eecel();
+                    Export_Excel excelHelper = new Export_Excel();
                     excelHelper.DataTabletoExcel(ds.Tables[0], saveFileDialog.FileName);
                 }
             }

@@ -7,7 +7,7 @@ namespace 售后系统
     /// <summary>
     /// 把 DataTable 写入 Excel：第一行为列名，其下各行为数据（excel导入从第二行读起）。
     /// </summary>
-    public class Export_Eecel
+    public class Export_Excel
     {
         public void DataTabletoExcel(DataTable dt, string fileName)
         {
