@@ -289,7 +289,6 @@ namespace 售后系统
                 {
                     string strSql = "select telephone from MessageList where groupid='" + treeView1.SelectedNode.Tag.ToString() + "' and deleteif=0";
                     DataSet ds = obj.Select(strSql, null);
-                    DataTable dt = ds.Tables[0];
                     Export_Excel excelHelper = new Export_Excel();
                     excelHelper.DataTabletoExcel(ds.Tables[0], saveFileDialog.FileName);
                 }
@@ -314,7 +313,7 @@ namespace 售后系统
                 {
                     for (int i = 2; i > 1; ++i)
                     {
-                        Excel.Range a1 = ((Excel.Range)xSt["A" + i, Type.Missing]);
+                        Excel.Range a1 = xSt["A" + i, Type.Missing];
                         try
                         {
                             long l = Convert.ToInt64(a1.get_Value(Type.Missing));
